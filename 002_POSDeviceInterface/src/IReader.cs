@@ -1,0 +1,9 @@
+namespace POS.DeviceInterface
+{
+    public interface IReader
+    {
+        int ReInitialize(string logicalName);
+        string Read(string logicalName);
+        bool IsReaderConnected(string logicalName);
+    }
+}

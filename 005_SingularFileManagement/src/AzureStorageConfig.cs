@@ -1,0 +1,8 @@
+namespace Singular.FileManagement
+{
+    public class AzureStorageConfig
+    {
+        public string ConnectionString { get; set; }
+        public string FileContainerName { get; set; }
+    }
+}

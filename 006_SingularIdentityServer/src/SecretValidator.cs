@@ -1,0 +1,14 @@
+using System;
+
+namespace Singular.IdentityServer
+{
+    public class SecretValidator
+    {
+
+          
+        public  SecretValidator(String clientId, string clientSecret)
+        {
+            
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Singular.License
+{
+    public enum LicenseStatus
+    {
+        Valid = 1,
+        Pseudo,
+        NotExists,
+        Empty
+    }
+}
