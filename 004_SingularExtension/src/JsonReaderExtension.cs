@@ -16,7 +16,7 @@ namespace Singular.Extension
                         return prop;
                 }
 
-                return ObjectExtension.GetPropertyValue(reader, propertyName);
+                return (JProperty)ObjectExtension.GetPropertyValue(reader, propertyName);
             }
         }
     }

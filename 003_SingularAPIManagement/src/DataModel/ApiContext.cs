@@ -29,7 +29,7 @@ namespace Singular.APIManagement.DataModel
         internal object Response { get; set; }
         internal HttpStatusCode ResponseStatus { get; set; }
 
-        internal ISession session { get; set; }
+        internal Singular.Security.ISession session { get; set; }
 
         internal string RequestText { get; set; }
         internal string ResponseText { get; set; }

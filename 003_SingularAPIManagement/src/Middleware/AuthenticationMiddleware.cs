@@ -27,7 +27,7 @@ namespace Singular.APIManagement.Middleware
             var globalConfig = _internalConfiguration.GetConfig();
             if (globalConfig != null && context.Route.EnableAuth)
             {
-                var session = (ISession)await _taskExecutor.Execute(globalConfig.IDServerAuthorizeAPI, context, globalConfig.IDServerAuthorizeResponseKey);
+                var session = (Singular.Security.ISession)await _taskExecutor.Execute(globalConfig.IDServerAuthorizeAPI, context, globalConfig.IDServerAuthorizeResponseKey);
                 if (session != null)
                 {
                     context.session = session;

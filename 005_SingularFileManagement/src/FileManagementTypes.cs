@@ -1,0 +1,73 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Threading.Tasks;
+
+namespace Singular.FileManagement
+{
+    public interface IStorage
+    {
+        Task Initialize();
+        Task<IEnumerable<string>> GetNames();
+        Task<Stream> Load(string name);
+        Task Save(Stream fileStream, string name);
+        Task<object> LoadBlob(string name);
+    }
+
+    public interface IFileOperation
+    {
+        Task<byte[]> DownloadFile(string filename);
+        Task<byte[]> DownloadFile(string filename, long bytePosition);
+        Task<Stream> DownloadZipFile(string filenName);
+        Task<bool> UploadFile(string name, string location, Stream stream);
+        Task<bool> DeleteFile(string filePath);
+    }
+
+    public interface IFile : IDisposable
+    {
+        byte[] Data { get; set; }
+        string CRC { get; set; }
+    }
+
+    public interface IFileBundle : IDisposable
+    {
+        string GetVersion();
+        void SetVersion(string version);
+        Dictionary<string, FileAction> GetManifest();
+        void SetManifestData(string fileName, FileAction fileAction);
+        bool IsManifestDataExists(string fileName);
+        bool AddFile(string fileName, byte[] fileData, string crc);
+        IFile GetFile(string fileName);
+        List<string> GetFileList();
+        string GetFileCRC(string fileName);
+        bool ContainsFile(string fileName);
+        void SetDeltaInfo(string fromVersion, string toVersion, IFileBundle fileBundle);
+        DeltaInfo GetDeltaInfo();
+        bool CompareCRC(string fromVersion, string toVersion, IFileBundle deltaFileBundle);
+    }
+
+    public interface IFileReader
+    {
+    }
+
+    public interface IFileWriter
+    {
+    }
+
+    [Serializable]
+    public enum FileAction
+    {
+        ADD,
+        UPDATE,
+        REMOVE,
+        KEEP
+    }
+
+    [Serializable]
+    public class DeltaInfo
+    {
+        public string FromVersion { get; set; }
+        public string ToVersion { get; set; }
+        public Dictionary<string, string> UpgradeBundleCRC { get; set; } = new Dictionary<string, string>();
+    }
+}
