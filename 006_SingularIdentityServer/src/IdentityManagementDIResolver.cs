@@ -9,12 +9,12 @@ namespace Singular.IdentityServer
     {
         public IList<KeyValuePair<Type, Dictionary<string, Type>>> GetNamedTransientInstances()
         {
-            throw new NotImplementedException();
+            return new List<KeyValuePair<Type, Dictionary<string, Type>>>();
         }
 
         public IDictionary<Type, Type> GetSingletonInstances()
         {
-            throw new NotImplementedException();
+            return new Dictionary<Type, Type>();
         }
 
         public IDictionary<Type, Type> GetTransientInstances()
