@@ -79,17 +79,17 @@ namespace Singular.FileManagement
 
                 if (posFile != null)
                 {
-                    string baseDir = Path.GetFullPath(string.Format("{0}\\", destination));
-                    string targetPath = Path.GetFullPath(string.Format("{0}\\{1}", destination, fileName));
+                    string baseDir = Path.GetFullPath(destination + Path.DirectorySeparatorChar);
+                    string targetPath = Path.GetFullPath(Path.Combine(destination, fileName));
                     if (!targetPath.StartsWith(baseDir, StringComparison.OrdinalIgnoreCase))
                     {
                         return;
                     }
-                    if (!Directory.Exists(Path.GetDirectoryName(string.Format("{0}\\{1}", destination, fileName))))
+                    if (!Directory.Exists(Path.GetDirectoryName(Path.Combine(destination, fileName))))
                     {
-                        Directory.CreateDirectory(Path.GetDirectoryName(string.Format("{0}\\{1}", destination, fileName)));
+                        Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(destination, fileName)));
                     }
-                    File.WriteAllBytes(string.Format("{0}\\{1}", destination, fileName), posFile.Data);
+                    File.WriteAllBytes(Path.Combine(destination, fileName), posFile.Data);
                 }
             }
             catch (Exception)

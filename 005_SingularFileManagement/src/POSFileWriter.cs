@@ -192,7 +192,7 @@ namespace Singular.FileManagement
             bool status = false;
             if (Directory.Exists(folder))
             {
-                string parentDir = Path.GetDirectoryName(folder) + "\\";
+                string parentDir = Path.GetDirectoryName(folder) + Path.DirectorySeparatorChar;
                 Stack<string> dirs = new Stack<string>();
                 dirs.Push(folder);
                 PosFileBundle.RootDirectory = folder.Replace(parentDir, "");
