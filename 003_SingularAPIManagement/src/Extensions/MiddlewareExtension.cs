@@ -49,6 +49,11 @@ namespace Singular.APIManagement.Extensions
             return builder.UseMiddleware<HttpsMiddleware>();
         }
 
+        public static IPipelineBuilder UseUsageMiddleware(this IPipelineBuilder builder)
+        {
+            return builder.UseMiddleware<UsageMiddleware>();
+        }
+
         public static void AddAPIManagement(this IServiceCollection  services, IConfiguration Configuration)
         {
             AddServices(services, Configuration);
@@ -84,10 +89,11 @@ namespace Singular.APIManagement.Extensions
                     routes.MapRoute(
                     name:"default",
                         template: "{controller}/{action}/{id?}");
-                   app.UseSwagger();
+                   app.UseSwagger(c => c.RouteTemplate = "{documentName}/swagger.json");
                     app.UseSwaggerUI(c =>
                     {
-                        c.SwaggerEndpoint("/Swagger.json", "API Management");
+                        c.RoutePrefix = string.Empty;
+                        c.SwaggerEndpoint("/swagger/v1/swagger.json", "API Management");
                     });
                 });
 

@@ -30,7 +30,7 @@ namespace Singular.APIManagement.Extensions
         /// <summary>
         /// Steps are registered in the order they run. The first registered step wraps all later
         /// ones, so the logger and responder surround the exception handler, which in turn
-        /// surrounds route lookup, authentication and task execution. Reordering these calls
+        /// surrounds route lookup, authentication, usage recording and task execution. Reordering these calls
         /// changes which step wraps which.
         /// </summary>
         public static APIRequestDelegate BuildPipeline(this IPipelineBuilder builder)
@@ -40,6 +40,7 @@ namespace Singular.APIManagement.Extensions
             builder.UseExceptionHandlerMiddleware();
             builder.UseRouteFinderMiddleware();
             builder.UseAuthenticationMiddleware();
+            builder.UseUsageMiddleware();
             builder.UseTaskExecutorMiddleware();
 
             return builder.Build();

@@ -1,0 +1,108 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Threading;
+using System.Threading.Tasks;
+using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.DependencyInjection;
+using Singular.APIManagement.Builder;
+using Singular.APIManagement.DataModel;
+using Singular.APIManagement.Extensions;
+using Xunit;
+
+public class GatewayTests : IDisposable
+{
+    private readonly ServerFixture server = new ServerFixture();
+
+    public void Dispose() => server.Dispose();
+
+    /// <summary>Command-line settings for one extra route, after the shipped ones.</summary>
+    private static string[] Route(int index, string path, string flow, bool usage = false)
+    {
+        var prefix = "--Gateway:Routes:" + (90 + index) + ":";
+        return new[] { "Path=" + path, "PathTemplate=^" + path + "$", "MethodTypes=GET,POST", "TaskFlowName=" + flow,
+            "RequestKey=Body", "ResponseKey=Response", "ResponseType=JSON", "EnableUsageInfo=" + usage }.Select(s => prefix + s).ToArray();
+    }
+
+    private async Task<object> Poll(string sql)
+    {
+        for (var i = 0; i < 50; i++, await Task.Delay(100))
+            if (Convert.ToInt64(server.Scalar(sql)) > 0) return server.Scalar(sql);
+        return server.Scalar(sql);
+    }
+
+    [Fact]
+    public async Task StartsAndRunsARoutesFlow()
+    {
+        server.Start(Route(0, "/api/usage", "UsageInfoTask"));
+        var response = await server.Client.GetAsync("/api/usage");
+        Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+        Assert.Equal("application/json", response.Content.Headers.ContentType.MediaType);
+        Assert.Equal("null", await response.Content.ReadAsStringAsync());
+    }
+
+    [Fact]
+    public async Task UnknownRouteOrMethodGives404WithAJsonError()
+    {
+        server.Start(Route(0, "/api/usage", "UsageInfoTask"));
+        foreach (var response in new[] { await server.Client.GetAsync("/api/nowhere"), await server.Client.DeleteAsync("/api/usage") })
+        {
+            Assert.Equal(HttpStatusCode.NotFound, response.StatusCode);
+            Assert.Equal("[{\"Code\":404,\"Message\":\"Not Found\"}]", await response.Content.ReadAsStringAsync());
+        }
+    }
+
+    [Fact]
+    public async Task FailingFlowGives400WithItsMessage()
+    {
+        server.Start(Route(0, "/api/noflow", "NoSuchFlow").Concat(Route(1, "/api/notask", "UsageInfoTask")).Append("--Tasks:UsageInfoTask=").ToArray());
+        var response = await server.Client.GetAsync("/api/noflow");
+        Assert.Equal(HttpStatusCode.BadRequest, response.StatusCode);
+        Assert.Contains("Task flow not found - NoSuchFlow", await response.Content.ReadAsStringAsync());
+
+        response = await server.Client.GetAsync("/api/notask");
+        Assert.Equal(HttpStatusCode.BadRequest, response.StatusCode);
+        Assert.Contains("Unknown task - UsageInfoTask", await response.Content.ReadAsStringAsync());
+    }
+
+    [Fact]
+    public async Task RequestsAreLoggedWithTheirResponse()
+    {
+        await server.Client.GetAsync("/api/nowhere");
+        Assert.Equal(1L, await Poll("SELECT COUNT(*) FROM LogInfo WHERE Action = '/api/nowhere' AND Response LIKE '%Not Found%'"));
+    }
+
+    [Fact]
+    public async Task UsageIsRecordedForRoutesWithEnableUsageInfo()
+    {
+        server.Start(Route(0, "/api/tracked", "NoSuchFlow", usage: true).Concat(Route(1, "/api/untracked", "NoSuchFlow")).ToArray());
+        await server.Client.GetAsync("/api/untracked");
+        await server.Client.GetAsync("/api/tracked");
+        Assert.Equal(1L, await Poll("SELECT COUNT(*) FROM UsageInfo"));
+        Assert.Equal("api/tracked", server.Scalar("SELECT AdditionalInfo FROM UsageInfo"));
+    }
+
+    [Fact]
+    public async Task HttpsStepRefusesPlainHttp()
+    {
+        var builder = new PipelineBuilder(new ServiceCollection().BuildServiceProvider());
+        builder.UseResponderMiddleware();
+        builder.UseHttpsMiddleware();
+        var http = new DefaultHttpContext();
+        http.Response.Body = new MemoryStream();
+        await builder.Build()(new ApiContext(http));
+        Assert.Equal("[{\"Code\":403,\"Message\":\"HTTPS Required\"}]", System.Text.Encoding.UTF8.GetString(((MemoryStream)http.Response.Body).ToArray()));
+    }
+
+    [Fact]
+    public async Task SwaggerServesItsUiAndTheDocumentItNames()
+    {
+        var ui = await server.Client.GetAsync("/swagger/index.html");
+        Assert.Equal(HttpStatusCode.OK, ui.StatusCode);
+        Assert.Contains("/swagger/v1/swagger.json", await ui.Content.ReadAsStringAsync());
+        var document = await server.Client.GetAsync("/swagger/v1/swagger.json");
+        Assert.Equal(HttpStatusCode.OK, document.StatusCode);
+        Assert.Contains("\"openapi\"", await document.Content.ReadAsStringAsync());
+    }
+}
