@@ -216,3 +216,29 @@ internal delegate int _JniMarshal_PPLLLLLLLL_I (IntPtr jnienv, IntPtr klass, Int
 internal delegate void _JniMarshal_PPLLLLL_V (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4);
 
 internal delegate void _JniMarshal_PPLLLL_V (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3);
+
+internal delegate void _JniMarshal_PP_V (IntPtr jnienv, IntPtr klass);
+
+internal delegate int _JniMarshal_PP_I (IntPtr jnienv, IntPtr klass);
+
+internal delegate IntPtr _JniMarshal_PP_L (IntPtr jnienv, IntPtr klass);
+
+internal delegate long _JniMarshal_PP_J (IntPtr jnienv, IntPtr klass);
+
+internal delegate bool _JniMarshal_PP_Z (IntPtr jnienv, IntPtr klass);
+
+internal delegate double _JniMarshal_PP_D (IntPtr jnienv, IntPtr klass);
+
+internal delegate void _JniMarshal_PPL_V (IntPtr jnienv, IntPtr klass, IntPtr p0);
+
+internal delegate int _JniMarshal_PPL_I (IntPtr jnienv, IntPtr klass, IntPtr p0);
+
+internal delegate bool _JniMarshal_PPL_Z (IntPtr jnienv, IntPtr klass, IntPtr p0);
+
+internal delegate void _JniMarshal_PPZ_V (IntPtr jnienv, IntPtr klass, bool p0);
+
+internal delegate void _JniMarshal_PPLL_V (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
+
+internal delegate void _JniMarshal_PPLLL_V (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2);
+
+internal delegate int _JniMarshal_PPLLL_I (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1, IntPtr p2);

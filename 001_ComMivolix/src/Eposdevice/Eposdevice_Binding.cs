@@ -198,15 +198,6 @@ namespace Com.Mivolix.Eposdevice {
 
 	}
 
-	// Metadata.xml XPath class reference: path="/api/package[@name='com.mivolix.eposdevice']/class[@name='ConnectListener']"
-	[global::Android.Runtime.Register ("com/mivolix/eposdevice/ConnectListener", DoNotGenerateAcw=true)]
-	public partial interface IConnectListener : global::Java.Util.IEventListener {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.mivolix.eposdevice']/class[@name='ConnectListener']/method[@name='onConnect' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int']]"
-		[Register ("onConnect", "(Ljava/lang/String;I)V", "GetOnConnect_Ljava_lang_String_IHandler:Com.Mivolix.Eposdevice.IConnectListenerInvoker, Mivolix_SDK")]
-		void OnConnect (string p0, int p1);
-
-	}
 
 	/// <summary>
 	/// Wraps Java objects that implement ConnectListener but have no managed peer, so they can be

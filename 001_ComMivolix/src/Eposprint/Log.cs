@@ -21,7 +21,7 @@ namespace Com.Mivolix.Eposprint
 	/// This class writes out logs that the ePOS-Print API uses.
 	/// </summary>
 	[Register("com/mivolix/eposprint/Log", DoNotGenerateAcw = true)]
-	public class Log : Java.Lang.Object
+	public unsafe class Log : Java.Lang.Object
 	{
 		/// <summary>
 		/// No log

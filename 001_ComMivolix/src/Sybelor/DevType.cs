@@ -18,7 +18,7 @@ using Java.Interop;
 namespace Com.Mivolix.Sybelor
 {
     [Register("com/mivolix/sybelor/DevType", DoNotGenerateAcw = true)]
-    public class DevType : Java.Lang.Object
+    public unsafe class DevType : Java.Lang.Object
     {
         //
         //  No specifications

@@ -23,7 +23,7 @@ using Java.Interop;
 namespace Com.Mivolix.Sybelor
 {
     [Register("com/mivolix/sybelor/DeviceInfo", DoNotGenerateAcw = true)]
-    public class DeviceInfo : Java.Lang.Object
+    public unsafe class DeviceInfo : Java.Lang.Object
     {
         static readonly JniPeerMembers _members = new XAPeerMembers("com/mivolix/sybelor/DeviceInfo", typeof(DeviceInfo));
 

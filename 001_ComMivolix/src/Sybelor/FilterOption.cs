@@ -19,7 +19,7 @@ using Java.Interop;
 namespace Com.Mivolix.Sybelor
 {
     [Android.Runtime.Register("com/mivolix/sybelor/FilterOption", DoNotGenerateAcw = true)]
-    public class FilterOption : Java.Lang.Object
+    public unsafe class FilterOption : Java.Lang.Object
     {
         //
         //	 Search for all

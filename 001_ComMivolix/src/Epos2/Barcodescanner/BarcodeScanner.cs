@@ -9,6 +9,7 @@
  */
 using System;
 using Android.Runtime;
+using Java.Interop;
 using Com.Mivolix.Epos2;
 
 namespace Com.Mivolix.Epos2.Barcodescanner

@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.Mivolix.Eposdevice.Printer
 {
-	[global::Android.Runtime.Register ("com/mivolix/eposdevice/printer/Printer", DoNotGenerateAcw = true)]
 	public abstract partial class Printer : global::Java.Lang.Object
 	{
 		[Register ("ALIGN_CENTER")]

@@ -8,7 +8,7 @@ using Android.Content;
 namespace Com.Mivolix.Sybelor.Usb {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mivolix.sybelor.usb']/class[@name='Usb']"
 	[Register ("com/mivolix/sybelor/usb/Usb", DoNotGenerateAcw=true)]
-	public class Usb : global::Java.Lang.Object {
+	public unsafe class Usb : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.mivolix.sybelor.usb']/class[@name='Usb']/field[@name='ACTION_USB_PERMISSION']"
 		[Register ("ACTION_USB_PERMISSION")]
 		protected const string ActionUsbPermission = (string) "com.android.eposprint.USB_PERMISSION";
