@@ -26,7 +26,7 @@ namespace Java.Interop
 		public string Method => Id.Substring (0, Id.IndexOfAny (new[] { '.', ' ' }));
 		public override string ToString () => $"{Class}#{Self} {Id} ({string.Join (", ", Args.Select (Show))})";
 		static string Show (object a) => a switch {
-			null => "null", string s => "\"" + s + "\"", bool b => b ? "true" : "false",
+			null => "null", string s => "\"" + s.Replace ("\n", "\\n") + "\"", bool b => b ? "true" : "false",
 			Array x => "[" + string.Join (", ", x.Cast<object> ().Select (Show)) + "]", _ => a.ToString () };
 	}
 
@@ -264,8 +264,15 @@ namespace Java.Lang
 		protected virtual Type ThresholdType => GetType ();
 		public void Dispose () => Dispose (true);
 		protected virtual void Dispose (bool disposing) { }
-		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class => JniRecorder.Get (handle) as T;
-		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class => JniRecorder.Get (handle) as T;
+		/// <summary>The peer of a handle; a Java object without one is wrapped in T's Invoker, as the runtime does.</summary>
+		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class
+		{
+			var peer = JniRecorder.Get (handle);
+			if (peer is IntPtr && typeof (T).Assembly.GetType (typeof (T).FullName + "Invoker") is Type invoker)
+				peer = Activator.CreateInstance (invoker, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { handle, transfer }, null);
+			return peer as T;
+		}
+		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class => GetObject<T> (handle, transfer);
 	}
 
 	public class Throwable : System.Exception, IJavaObject, IJavaPeerable
