@@ -119,7 +119,7 @@ namespace Singular.Persistance
 
         public async Task Commit()
         {
-            await dataSourceTransactionScope.Commit();
+            await (dataSourceTransactionScope?.Commit() ?? Task.CompletedTask);
         }
         public int Commit(List<Data.TransactionRequest> request)
         {
@@ -133,7 +133,7 @@ namespace Singular.Persistance
 
         public async Task Rollback()
         {
-            await dataSourceTransactionScope.Rollback();   
+            await (dataSourceTransactionScope?.Rollback() ?? Task.CompletedTask);   
         }
 
         private ITransactionScope PrepareDSTransactionScope<T, TKey>()
