@@ -40,6 +40,7 @@ namespace Singular.Server
             // 005 files
 
             // 006 identity
+            AddResolved(services, new IdentityServer.IdentityManagementDIResolver());
 
             // 009 scripting
         }
