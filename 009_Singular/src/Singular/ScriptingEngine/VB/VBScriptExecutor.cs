@@ -173,7 +173,7 @@ namespace Singular.ScriptingEngine.VB
                 }
                 else
                 {
-                    handler.CurrentBlock[variableName] = new ScriptVariable(variableName, variableType, variableDirection);
+                    handler.CurrentBlock[variableName] = (variableDirection == VariableDirection.Output ? handler.CurrentBlock.GetVariable(variableName) : null) ?? new ScriptVariable(variableName, variableType, variableDirection); // the caller's own OUTPUT variable, when it passed one
                     if (_value != null)
                     {
                         handler.CurrentBlock[variableName].Value = _value;
@@ -249,7 +249,7 @@ namespace Singular.ScriptingEngine.VB
         {
             dynamic result = null;
             var handler = obj as IScriptExecutionEventHandler;
-            if (handler != null && handler.CurrentBlock.Status == BlockStatus.Running)
+            if (handler != null && handler.CurrentBlock.Status != CodeExecutionStatus.Skip) // a failed IF block still reads: its ELSEIF conditions are evaluated there
             {
                 
                 if (variableName.StartsWith("$"))
@@ -467,7 +467,7 @@ namespace Singular.ScriptingEngine.VB
             var handler = obj as IScriptExecutionEventHandler;
             if (handler != null && handler.CurrentBlock.Status == BlockStatus.Running)
             {
-                string[] conditionAndLoopCode = loopCodeBlock.Trim().Split('\n', '\r');// split the loop block into its condition line and the code lines.
+                string[] conditionAndLoopCode = loopCodeBlock.Trim().Split(new[] { "\r\n", "\n", "\r" }, StringSplitOptions.None);// split the loop block into its condition line and the code lines.
                 if (conditionAndLoopCode.Length > 0)
                 {
                     using (MemoryStream conditionStream = new MemoryStream())
@@ -482,7 +482,7 @@ namespace Singular.ScriptingEngine.VB
                             {
                                 using (StreamWriter codeInLoopStreamWriter = new StreamWriter(codeInLoopStream, Encoding.UTF8))
                                 {
-                                    for (int i = 1; i < conditionAndLoopCode.Length - 2; i++)
+                                    for (int i = 1; i < conditionAndLoopCode.Length - 1; i++)
                                     {
                                         if (!string.IsNullOrEmpty(conditionAndLoopCode[i].Trim()))
                                         {
