@@ -19,7 +19,6 @@ using Java.Interop;
 namespace Java.Interop
 {
 	public interface IJavaPeerable : IDisposable { }
-
 	/// <summary>One Java call: the class, the handle of the object (0 for static calls), the JNI id and the decoded arguments.</summary>
 	public sealed record JniCall (string Class, IntPtr Self, string Id, object[] Args)
 	{
@@ -29,7 +28,6 @@ namespace Java.Interop
 			null => "null", string s => "\"" + s.Replace ("\n", "\\n") + "\"", bool b => b ? "true" : "false",
 			Array x => "[" + string.Join (", ", x.Cast<object> ().Select (Show)) + "]", _ => a.ToString () };
 	}
-
 	public static class JniRecorder
 	{
 		public static readonly List<JniCall> Calls = new List<JniCall> ();
@@ -37,7 +35,6 @@ namespace Java.Interop
 		public static Func<JniCall, object> Responder = c => null;
 		static readonly ConcurrentDictionary<IntPtr, object> table = new ConcurrentDictionary<IntPtr, object> ();
 		static long next = 1000;
-
 		public static void Reset () { lock (Calls) Calls.Clear (); Responder = c => null; }
 		public static IntPtr NewHandle () => (IntPtr) Interlocked.Increment (ref next);
 		public static IntPtr Put (object value)
@@ -50,7 +47,6 @@ namespace Java.Interop
 		}
 		internal static void Bind (IntPtr handle, object peer) { if (handle != IntPtr.Zero) table [handle] = peer; }
 		public static object Get (IntPtr handle) => handle == IntPtr.Zero ? null : table.TryGetValue (handle, out var v) ? v : handle;
-
 		internal static unsafe object Record (string cls, IntPtr self, string id, JniArgumentValue* a)
 		{
 			var args = new List<object> ();
@@ -67,54 +63,42 @@ namespace Java.Interop
 			return Responder (call);
 		}
 	}
-
-	public struct JniObjectReference
-	{
-		public JniObjectReference (IntPtr handle) { Handle = handle; }
-		public IntPtr Handle { get; }
-	}
-
+	public struct JniObjectReference { public JniObjectReference (IntPtr handle) { Handle = handle; } public IntPtr Handle { get; } }
 	[StructLayout (LayoutKind.Explicit)]
 	public struct JniArgumentValue
 	{
-		[FieldOffset (0)] internal bool z;
-		[FieldOffset (0)] internal int i;
-		[FieldOffset (0)] internal long j;
-		[FieldOffset (0)] internal double d;
-		[FieldOffset (0)] internal IntPtr l;
+		[FieldOffset (0)] internal bool z; [FieldOffset (0)] internal int i; [FieldOffset (0)] internal long j;
+		[FieldOffset (0)] internal double d; [FieldOffset (0)] internal IntPtr l;
 		public JniArgumentValue (bool value) : this () { z = value; }
 		public JniArgumentValue (int value) : this () { i = value; }
 		public JniArgumentValue (long value) : this () { j = value; }
 		public JniArgumentValue (double value) : this () { d = value; }
 		public JniArgumentValue (IntPtr value) : this () { l = value; }
 	}
-
 	public class JniType { public JniObjectReference PeerReference => default; }
-
 	public unsafe class JniPeerMembers
 	{
 		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType)
 		{
 			Name = jniPeerTypeName; ManagedPeerType = managedPeerType;
-			InstanceMethods = new JniInstanceMethods { m = this }; StaticMethods = new JniStaticMethods { m = this };
+			InstanceMethods = new JniInstanceMethods { name = Name }; StaticMethods = new JniStaticMethods { name = Name };
 		}
 		public string Name { get; }
 		public Type ManagedPeerType { get; }
 		public JniType JniPeerType { get; } = new JniType ();
 		public JniInstanceMethods InstanceMethods { get; }
 		public JniStaticMethods StaticMethods { get; }
-		public JniInstanceFields InstanceFields { get; } = new JniInstanceFields ();
-		public JniStaticFields StaticFields { get; } = new JniStaticFields ();
+		public JniInstanceFields InstanceFields { get; } = new ();
+		public JniStaticFields StaticFields { get; } = new ();
 		static JniObjectReference Ref (object r) => new JniObjectReference (JniRecorder.Put (r));
-
 		public sealed class JniInstanceMethods
 		{
-			internal JniPeerMembers m;
-			object Call (string id, IJavaPeerable self, JniArgumentValue* a) => JniRecorder.Record (m.Name, (self as IJavaObject)?.Handle ?? IntPtr.Zero, id, a);
+			internal string name;
+			object Call (string id, IJavaPeerable self, JniArgumentValue* a) => JniRecorder.Record (name, (self as IJavaObject)?.Handle ?? IntPtr.Zero, id, a);
 			public JniObjectReference StartCreateInstance (string sig, Type type, JniArgumentValue* a)
 			{
 				var h = JniRecorder.NewHandle ();
-				JniRecorder.Record (m.Name, h, "new " + sig, a);
+				JniRecorder.Record (name, h, "new " + sig, a);
 				return new JniObjectReference (h);
 			}
 			public void FinishCreateInstance (string sig, IJavaPeerable self, JniArgumentValue* a) { }
@@ -128,17 +112,16 @@ namespace Java.Interop
 			public bool InvokeNonvirtualBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* a) => Call (id, self, a) is true;
 			public JniObjectReference InvokeVirtualObjectMethod (string id, IJavaPeerable self, JniArgumentValue* a) => Ref (Call (id, self, a));
 		}
-
 		public sealed class JniStaticMethods
 		{
-			internal JniPeerMembers m;
-			object Call (string id, JniArgumentValue* a) => JniRecorder.Record (m.Name, IntPtr.Zero, id, a);
+			internal string name;
+			object Call (string id, JniArgumentValue* a) => JniRecorder.Record (name, IntPtr.Zero, id, a);
 			public void InvokeVoidMethod (string id, JniArgumentValue* a) => Call (id, a);
 			public int InvokeInt32Method (string id, JniArgumentValue* a) => Convert.ToInt32 (Call (id, a));
 			public bool InvokeBooleanMethod (string id, JniArgumentValue* a) => Call (id, a) is true;
 			public JniObjectReference InvokeObjectMethod (string id, JniArgumentValue* a) => Ref (Call (id, a));
 		}
-
+		// Fields are read only by NetIfResult and Usb; they hold nothing here.
 		public sealed class JniInstanceFields
 		{
 			public int GetInt32Value (string id, IJavaPeerable self) => 0;
@@ -146,14 +129,13 @@ namespace Java.Interop
 			public void SetValue (string id, IJavaPeerable self, int value) { }
 			public void SetValue (string id, IJavaPeerable self, JniObjectReference value) { }
 		}
-
 		public sealed class JniStaticFields
 		{
 			public JniObjectReference GetObjectValue (string id) => default;
 			public void SetValue (string id, JniObjectReference value) { }
 		}
 	}
-
+	/// <summary>Joins a C# event to its Java listener: the first handler creates the listener and sets it, the last one unsets it.</summary>
 	public static class EventHelper
 	{
 		public static void AddEventHandler<TI, TImpl> (ref WeakReference implementor, Func<TImpl> creator, Action<TI> setListener, Action<TImpl> add)
@@ -166,7 +148,6 @@ namespace Java.Interop
 			}
 			add (impl);
 		}
-
 		public static void RemoveEventHandler<TI, TImpl> (ref WeakReference implementor, Func<TImpl, bool> empty, Action<TI> unsetListener, Action<TImpl> remove)
 			where TImpl : Java.Lang.Object, TI
 		{
@@ -184,23 +165,14 @@ namespace Android.Runtime
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Constructor | AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false, Inherited = false)]
 	public sealed class RegisterAttribute : Attribute
 	{
-		public RegisterAttribute (string name) { Name = name; }
-		public RegisterAttribute (string name, string signature, string connector) { Name = name; }
+		public RegisterAttribute (string name, string signature = null, string connector = null) { Name = name; }
 		public string Name { get; }
 		public bool DoNotGenerateAcw { get; set; }
 	}
-
 	public enum JniHandleOwnership { DoNotTransfer, TransferLocalRef }
-
 	public interface IJavaObject : IDisposable { IntPtr Handle { get; } }
-
-	public class XAPeerMembers : JniPeerMembers
-	{
-		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType) { }
-	}
-
+	public class XAPeerMembers : JniPeerMembers { public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType) { } }
 	public static class JNINativeWrapper { public static Delegate CreateDelegate (Delegate dlg) => dlg; }
-
 	public struct JValue
 	{
 		IntPtr value;
@@ -208,7 +180,6 @@ namespace Android.Runtime
 		public JValue (int value) { this.value = value; }
 		public JValue (IJavaObject value) { this.value = value?.Handle ?? IntPtr.Zero; }
 	}
-
 	public static class JNIEnv
 	{
 		public static IntPtr NewString (string s) => JniRecorder.Put (s);
@@ -231,19 +202,12 @@ namespace Android.Runtime
 		public static IntPtr GetMethodID (IntPtr cls, string name, string sig) => IntPtr.Zero;
 		public static unsafe void CallVoidMethod (IntPtr h, IntPtr method, JValue* args) { }
 	}
-
-	public static class JavaArray<T>
+	public class JavaList<T>
 	{
 		public static IList<T> FromJniHandle (IntPtr h, JniHandleOwnership transfer) => JniRecorder.Get (h) as IList<T>;
 		public static IntPtr ToLocalJniHandle (IList<T> value) => JniRecorder.Put (value);
 	}
-
-	public static class JavaList<T>
-	{
-		public static IList<T> FromJniHandle (IntPtr h, JniHandleOwnership transfer) => JniRecorder.Get (h) as IList<T>;
-		public static IntPtr ToLocalJniHandle (IList<T> value) => JniRecorder.Put (value);
-	}
-
+	public class JavaArray<T> : JavaList<T> { }
 	public static class JavaDictionary<K, V>
 	{
 		public static IDictionary<K, V> FromJniHandle (IntPtr h, JniHandleOwnership transfer) => JniRecorder.Get (h) as IDictionary<K, V>;
@@ -274,7 +238,6 @@ namespace Java.Lang
 		}
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class => GetObject<T> (handle, transfer);
 	}
-
 	public class Throwable : System.Exception, IJavaObject, IJavaPeerable
 	{
 		public Throwable (IntPtr handle, JniHandleOwnership transfer) { SetHandle (handle, transfer); }
@@ -285,9 +248,7 @@ namespace Java.Lang
 		protected virtual Type ThresholdType => GetType ();
 		public void Dispose () { }
 	}
-
 	public class Exception : Throwable { public Exception (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
-
 	public sealed class Integer : Object
 	{
 		readonly int value;
@@ -295,24 +256,20 @@ namespace Java.Lang
 		public int IntValue () => value;
 		public override string ToString () => value.ToString ();
 	}
-
 	public sealed class Boolean : Object { }
 	public sealed class Class : Object { }
 	public class Thread : Object { public Thread (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } }
 }
 
 namespace Java.Lang.Reflect { public class Method : Java.Lang.Object { } }
-namespace Java.Util
-{
-	public interface IEventListener : IJavaObject, IJavaPeerable { }
-	public class Vector : Java.Lang.Object { }
-}
+namespace Java.Util { public interface IEventListener : IJavaObject, IJavaPeerable { } public class Vector : Java.Lang.Object { } }
 namespace Java.Net { public class URL : Java.Lang.Object { } }
 namespace Java.IO { public class FileDescriptor : Java.Lang.Object { } }
 namespace Android.Content { public class Context : Java.Lang.Object { } }
 namespace Android.Graphics { public class Bitmap : Java.Lang.Object { } }
 namespace Android.Bluetooth { public class BluetoothAdapter : Java.Lang.Object { } }
 namespace Android.OS { public class Handler : Java.Lang.Object { public Handler (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { } } }
+// Only `using` lines name these three; a type makes each namespace visible to the binding.
 namespace Android.App { static class Unused { } }
 namespace Android.Views { static class Unused { } }
 namespace Android.Widget { static class Unused { } }
