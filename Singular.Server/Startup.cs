@@ -43,6 +43,8 @@ namespace Singular.Server
             AddResolved(services, new IdentityServer.IdentityManagementDIResolver());
 
             // 009 scripting
+            services.AddSingleton<Http.IHttpActions>(new Http.HttpActions(new System.Net.Http.HttpClient()));
+            services.AddTransient<Scripting.IScriptEngine, ScriptingEngine.VBScriptEngine>();
         }
 
         public void Configure(IApplicationBuilder app, IHostingEnvironment environment)
