@@ -20,18 +20,6 @@ namespace Com.Mivolix.Epos2.Discovery
 	public class FilterOption : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mivolix/epos2/discovery/FilterOption", typeof (FilterOption));
 
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
 		protected FilterOption (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]

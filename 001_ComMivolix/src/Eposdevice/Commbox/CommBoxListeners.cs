@@ -69,20 +69,6 @@ namespace Com.Mivolix.Eposdevice.Commbox
 
 	[global::Android.Runtime.Register ("com/mivolix/eposdevice/commbox/CommBoxManager", DoNotGenerateAcw=true)]
 	public class CommBoxManager : global::Java.Lang.Object {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mivolix/eposdevice/commbox/CommBoxManager", typeof (CommBoxManager));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
 		protected CommBoxManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 }
