@@ -38,6 +38,10 @@ namespace Singular.Server
             services.AddSingleton<IEnvironment, ServerEnvironment>();
 
             // 005 files
+            var blobStorage = new FileManagement.BlobStorage(Microsoft.Extensions.Configuration.ConfigurationBinder.Get<FileManagement.AzureStorageConfig>(configuration.GetSection("AzureStorage")));
+            blobStorage.Initialize().GetAwaiter().GetResult();
+            services.AddSingleton<FileManagement.IStorage>(blobStorage);
+            services.AddSingleton<FileManagement.IFileOperation, FileManagement.FileOperation>();
 
             // 006 identity
             AddResolved(services, new IdentityServer.IdentityManagementDIResolver());
