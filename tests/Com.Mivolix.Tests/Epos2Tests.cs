@@ -93,7 +93,7 @@ namespace Com.Mivolix.Tests
 			printer.GetMaintenanceCounter (10000, 1, null);
 			printer.ResetMaintenanceCounter (10000, 1, null);
 			printer.GetPrinterFirmwareInfo (10000, null);
-			printer.DownloadFirmwareList ("TM-T", null);
+			printer.DownloadFirmwareList ("MODEL-A", null);
 			Arg<IPrinterSettingListener> ("getPrinterSetting", 2).OnGetPrinterSetting (0, 2, 80);
 
 			Assert.Equal (new [] {
@@ -102,7 +102,7 @@ namespace Com.Mivolix.Tests
 				"getMaintenanceCounter.(IILcom/mivolix/epos2/printer/MaintenanceCounterListener;)V (10000, 1, null)",
 				"resetMaintenanceCounter.(IILcom/mivolix/epos2/printer/MaintenanceCounterListener;)V (10000, 1, null)",
 				"getPrinterFirmwareInfo.(ILcom/mivolix/epos2/printer/FirmwareUpdateListener;)V (10000, null)",
-				"downloadFirmwareList.(Ljava/lang/String;Lcom/mivolix/epos2/printer/FirmwareUpdateListener;)V (\"TM-T\", null)" }, Log.GetRange (1, 6));
+				"downloadFirmwareList.(Ljava/lang/String;Lcom/mivolix/epos2/printer/FirmwareUpdateListener;)V (\"MODEL-A\", null)" }, Log.GetRange (1, 6));
 			Assert.Equal (80, settings.Value);
 		}
 
@@ -149,7 +149,7 @@ namespace Com.Mivolix.Tests
 		{
 			var scanner = new BarcodeScanner (Ctx);
 			var scanned = new Input ();
-			scanner.Connect ("BT:00:01:90:00:00:01", 10000);
+			scanner.Connect ("BT:00:11:22:33:44:55", 10000);
 			scanner.SetScanEventListener (scanned);
 			var msr = new Msr (Ctx);
 			msr.SetDataEventListener (scanned);
@@ -164,7 +164,7 @@ namespace Com.Mivolix.Tests
 			Arg<IScanListener> ("setScanEventListener").OnScanData (scanner, "4901234567890");
 			Arg<Com.Mivolix.Epos2.Keyboard.IReadStringListener> ("setReadStringEventListener").OnKbdReadString (keyboard, "123", 0);
 
-			Assert.Contains ("connect.(Ljava/lang/String;I)V (\"BT:00:01:90:00:00:01\", 10000)", Log);
+			Assert.Contains ("connect.(Ljava/lang/String;I)V (\"BT:00:11:22:33:44:55\", 10000)", Log);
 			Assert.Contains ("setPrefix.([I)V ([2, 3])", Log);
 			Assert.Equal (new [] { 2, 3 }, prefix);
 			foreach (var setter in new [] { "setDataEventListener", "setKeyPressEventListener", "setReadStringEventListener" })

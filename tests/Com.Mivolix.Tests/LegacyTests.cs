@@ -101,7 +101,7 @@ namespace Com.Mivolix.Tests
 		[Fact]
 		public void Eposprint_BuildsAndSendsAndReturnsTheStatus ()
 		{
-			var builder = new Builder ("TM-T88", 0, Ctx);
+			var builder = new Builder ("MODEL-A", 0, Ctx);
 			builder.AddText ("Coffee 2.50");
 			builder.AddCut (1);
 			var print = new Print (Ctx);
@@ -125,21 +125,21 @@ namespace Com.Mivolix.Tests
 		[Fact]
 		public void Sybelor_FindsUsbAndBluetoothDevices ()
 		{
-			var found = new DeviceInfo (1, "TM-T88", "usb0", "", "");
+			var found = new DeviceInfo (1, "MODEL-A", "usb0", "", "");
 			var error = new int [1];
 			JniRecorder.Responder = c => {
 				if (c.Method != "getResult") return null;
 				((int[]) c.Args [0]) [0] = 0;
 				return new [] { found };
 			};
-			SupportUsb.Start (Ctx, 1, "TM");
+			SupportUsb.Start (Ctx, 1, "MODEL");
 			var result = SupportUsb.GetResult (error, 0);
 			SupportUsb.Stop ();
-			DevBt.Start (Ctx, 1, "TM", 1);
+			DevBt.Start (Ctx, 1, "MODEL", 1);
 			DevUsb.Stop ();
 
 			Assert.Same (found, Assert.Single (result));
-			Assert.Equal (new [] { "start.(Landroid/content/Context;ILjava/lang/String;)I (Android.Content.Context, 1, \"TM\")",
+			Assert.Equal (new [] { "start.(Landroid/content/Context;ILjava/lang/String;)I (Android.Content.Context, 1, \"MODEL\")",
 				"getResult.([II)[Lcom/mivolix/sybelor/DeviceInfo; ([0], 0)", "stop.()I ()" }, Log.GetRange (1, 3));
 			Assert.StartsWith ("start.(Landroid/content/Context;ILjava/lang/String;I)I", Log [^2]);
 		}
@@ -156,7 +156,7 @@ namespace Com.Mivolix.Tests
 				return null;
 			};
 			int[] handle = new int [1], size = new int [1];
-			NetBt.Open ("00:01:90:00:00:01", "", handle);
+			NetBt.Open ("00:11:22:33:44:55", "", handle);
 			NetBt.Write (handle [0], new byte [] { 0x1b, 0x40 }, 0, 2, 1000, size);
 			var data = new byte [4];
 			NetBt.Read (handle [0], data, 0, 4, 1000, size);
