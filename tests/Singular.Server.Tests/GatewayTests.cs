@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Http;
 using System.Threading;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Http;
@@ -18,11 +19,11 @@ public class GatewayTests : IDisposable
     public void Dispose() => server.Dispose();
 
     /// <summary>Command-line settings for one extra route, after the shipped ones.</summary>
-    private static string[] Route(int index, string path, string flow, bool usage = false)
+    private static string[] Route(int index, string path, string flow, bool usage = false, string type = "JSON", string key = "Response")
     {
         var prefix = "--Gateway:Routes:" + (90 + index) + ":";
         return new[] { "Path=" + path, "PathTemplate=^" + path + "$", "MethodTypes=GET,POST", "TaskFlowName=" + flow,
-            "RequestKey=Body", "ResponseKey=Response", "ResponseType=JSON", "EnableUsageInfo=" + usage }.Select(s => prefix + s).ToArray();
+            "RequestKey=Body", "ResponseKey=" + key, "ResponseType=" + type, "EnableUsageInfo=" + usage }.Select(s => prefix + s).ToArray();
     }
 
     private async Task<object> Poll(string sql)
@@ -40,6 +41,27 @@ public class GatewayTests : IDisposable
         Assert.Equal(HttpStatusCode.OK, response.StatusCode);
         Assert.Equal("application/json", response.Content.Headers.ContentType.MediaType);
         Assert.Equal("null", await response.Content.ReadAsStringAsync());
+    }
+
+    [Fact]
+    public async Task ResponseTypeShapesTheAnswerAsXmlOrText()
+    {
+        server.Start(Route(0, "/api/login.xml", "Identity.Login", type: "XML", key: "CreateSessionResponse")
+            .Concat(Route(1, "/api/login.txt", "Identity.Login", type: "TEXT", key: "CreateSessionResponse")).ToArray());
+        async Task<HttpResponseMessage> Login(string path)
+        {
+            var request = new HttpRequestMessage(HttpMethod.Post, path);
+            request.Headers.Add("UserId", "admin");
+            request.Headers.Add("PWD", "secret");
+            request.Headers.Add("SessionIdentifier", path);
+            return await server.Client.SendAsync(request);
+        }
+        var xml = await Login("/api/login.xml");
+        Assert.Equal("application/xml", xml.Content.Headers.ContentType.MediaType);
+        Assert.Matches(":string\"[^>]*>[^<]+</anyType>$", await xml.Content.ReadAsStringAsync());
+        var text = await Login("/api/login.txt");
+        Assert.Equal("text/plain", text.Content.Headers.ContentType.MediaType);
+        Assert.Equal(3, (await text.Content.ReadAsStringAsync()).Split('.').Length);
     }
 
     [Fact]
