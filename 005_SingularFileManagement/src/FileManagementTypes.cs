@@ -7,8 +7,6 @@ namespace Singular.FileManagement
 {
     public interface IStorage
     {
-        Task Initialize();
-        Task<IEnumerable<string>> GetNames();
         Task<Stream> Load(string name);
         Task Save(Stream fileStream, string name);
         Task<object> LoadBlob(string name);
@@ -18,32 +16,25 @@ namespace Singular.FileManagement
     {
         Task<byte[]> DownloadFile(string filename);
         Task<byte[]> DownloadFile(string filename, long bytePosition);
-        Task<Stream> DownloadZipFile(string filenName);
         Task<bool> UploadFile(string name, string location, Stream stream);
         Task<bool> DeleteFile(string filePath);
     }
 
     public interface IFile : IDisposable
     {
-        byte[] Data { get; set; }
-        string CRC { get; set; }
+        byte[] Data { get; }
+        string CRC { get; }
     }
 
     public interface IFileBundle : IDisposable
     {
         string GetVersion();
-        void SetVersion(string version);
         Dictionary<string, FileAction> GetManifest();
-        void SetManifestData(string fileName, FileAction fileAction);
-        bool IsManifestDataExists(string fileName);
-        bool AddFile(string fileName, byte[] fileData, string crc);
         IFile GetFile(string fileName);
         List<string> GetFileList();
         string GetFileCRC(string fileName);
         bool ContainsFile(string fileName);
-        void SetDeltaInfo(string fromVersion, string toVersion, IFileBundle fileBundle);
         DeltaInfo GetDeltaInfo();
-        bool CompareCRC(string fromVersion, string toVersion, IFileBundle deltaFileBundle);
     }
 
     public interface IFileReader
