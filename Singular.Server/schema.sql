@@ -7,3 +7,8 @@ CREATE TABLE IF NOT EXISTS ClientCertificates (Info TEXT, CertificateId TEXT, Is
 CREATE TABLE IF NOT EXISTS RootCertificates (CertificateId TEXT, Type TEXT, Info TEXT, KeyPairs TEXT, CreatedTime TEXT, UpdatedTime TEXT, CreatedBy TEXT, UpdatedBy TEXT, Version INTEGER, Key TEXT);
 CREATE TABLE IF NOT EXISTS "User" (Version INTEGER, Key TEXT, UserIndex INTEGER, UserId TEXT, Password TEXT, IsActive INTEGER, UserTypeIndex INTEGER, CreatedAt TEXT, ModifiedAt TEXT, CreatedBy TEXT, ModifiefBy TEXT);
 CREATE TABLE IF NOT EXISTS UserRoles (RoleName TEXT, UserId TEXT, IsActive INTEGER, CreatedAt TEXT, ModifiedAt TEXT, CreatedBy TEXT, ModifiedBy TEXT);
+CREATE TABLE IF NOT EXISTS ClientApiResources (ResourceName TEXT, Description TEXT, IsActive INTEGER, CreatedAt TEXT, ModifiedAt TEXT, CreatedBy TEXT, ModifiedBy TEXT, FunctionIds TEXT, Version INTEGER, Key TEXT);
+CREATE TABLE IF NOT EXISTS ClientApiResourcesRole (ResourceName TEXT, RoleName TEXT, CreatedAt TEXT, ModifiedAt TEXT, IsActive INTEGER, CreatedBy TEXT, ModifiedBy TEXT, AllowedFunctionIds TEXT, Version INTEGER, Key TEXT);
+CREATE TABLE IF NOT EXISTS ClientIdentityResources (IdentityResourceIndex INTEGER, IdentityResourceName TEXT, CreatedAt TEXT, ModifiedAt TEXT, CreatedBy TEXT, ModifiedBy TEXT, IsActive INTEGER, Version INTEGER, Key TEXT);
+CREATE TABLE IF NOT EXISTS UserInformation (UserId TEXT, UserInfoType TEXT, UserInfo TEXT, CreatedAt TEXT, ModifiedAt TEXT, CreatedBy TEXT, ModifiedBy TEXT, IsActive INTEGER);
+CREATE TABLE IF NOT EXISTS Client (Version INTEGER, Key TEXT, ClientIndex INTEGER, ClientId TEXT, Name TEXT, RedirectURL TEXT, TokenLifeTime INTEGER, IsActive INTEGER, Owner TEXT, CreatedAt TEXT, ModifiedAt TEXT, CreatedBy TEXT, ModifiedBy TEXT);

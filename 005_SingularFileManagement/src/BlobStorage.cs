@@ -26,7 +26,7 @@ namespace Singular.FileManagement
             BlobResultSegment resultSegment = null;
             do
             {
-                resultSegment = await container.ListBlobsSegmentedAsync(continuationToken);
+                resultSegment = await container.ListBlobsSegmentedAsync(null, true, BlobListingDetails.None, null, continuationToken, null, null);
                 names.AddRange(resultSegment.Results.OfType<CloudBlockBlob>().Select(b => b.Name));
                 continuationToken = resultSegment.ContinuationToken;
             } while (continuationToken != null);

@@ -135,6 +135,21 @@ namespace Java.Interop
 			public void SetValue (string id, JniObjectReference value) { }
 		}
 	}
+	/// <summary>The lookups registered per Java package, and the managed type name that a mapping list gives for a Java type.</summary>
+	public static class TypeManager
+	{
+		public static readonly Dictionary<string, Converter<string, Type>> Packages = new Dictionary<string, Converter<string, Type>> ();
+		public static void RegisterPackages (string[] packages, Converter<string, Type>[] lookups)
+		{
+			for (int i = 0; i < packages.Length; i++) Packages [packages [i]] = lookups [i];
+		}
+		/// <summary>Each mapping reads "java/type:Managed.Type, Assembly".</summary>
+		public static string LookupTypeMapping (string[] mappings, string javaType)
+		{
+			var prefix = javaType + ":";
+			return mappings.FirstOrDefault (m => m.StartsWith (prefix, StringComparison.Ordinal))?.Substring (prefix.Length);
+		}
+	}
 	/// <summary>Joins a C# event to its Java listener: the first handler creates the listener and sets it, the last one unsets it.</summary>
 	public static class EventHelper
 	{

@@ -2,13 +2,20 @@ using System.Net;
 using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
+using Microsoft.Extensions.DependencyInjection;
+using Singular.FileManagement;
 using Xunit;
 
 public class FileRouteTests : IClassFixture<ServerFixture>
 {
     private readonly HttpClient client;
+    private readonly BlobStorage storage;
 
-    public FileRouteTests(ServerFixture fixture) => client = fixture.Client;
+    public FileRouteTests(ServerFixture fixture)
+    {
+        client = fixture.Client;
+        storage = (BlobStorage)fixture.Services.GetRequiredService<IStorage>();
+    }
 
     private async Task<string> Upload(string query, string text)
     {
@@ -46,5 +53,15 @@ public class FileRouteTests : IClassFixture<ServerFixture>
     {
         Assert.Equal("BadRequest [{\"Code\":\"\",\"Message\":\"name\"}]", await Upload("?name=&location=docs", "x"));
         Assert.Equal("BadRequest [{\"Code\":\"\",\"Message\":\"location\"}]", await Upload("?name=a.txt", "x"));
+    }
+
+    [Fact]
+    public async Task UploadedFilesAreListedByTheirWholeNames()
+    {
+        await Upload("?name=listed.txt&location=docs", "a");
+        await Upload("?name=listed.txt&location=images/2026", "b");
+        var names = await storage.GetNames();
+        Assert.Contains("docs/listed.txt", names);
+        Assert.Contains("images/2026/listed.txt", names);
     }
 }

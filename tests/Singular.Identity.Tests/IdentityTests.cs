@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IdentityModel.Tokens.Jwt;
 using System.Net;
 using System.Net.Http;
@@ -7,15 +8,31 @@ using System.Text;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using Microsoft.Extensions.DependencyInjection;
+using Singular.Core;
 using Singular.IdentityServer;
+using Singular.Persistance;
 using Xunit;
 
 public class IdentityTests : IClassFixture<ServerFixture>
 {
     private const string Certificates = "/api/identity/certificates";
     private readonly HttpClient client;
+    private readonly IPersistance persistance;
 
-    public IdentityTests(ServerFixture fixture) => client = fixture.Client;
+    public IdentityTests(ServerFixture fixture)
+    {
+        client = fixture.Client;
+        persistance = fixture.Services.GetRequiredService<IPersistance>();
+    }
+
+    /// <summary>Puts rows into the running server's database through its own persistence.</summary>
+    private async Task Store<T>(params T[] rows) where T : IPersistableObject<string>
+    {
+        using var scope = persistance.CreateTransactionScope();
+        foreach (var row in rows) scope.Insert<T, string>(row);
+        await scope.Commit();
+    }
 
     private async Task<(HttpStatusCode, string)> Send(HttpMethod method, string path, string token, object body = null)
     {
@@ -111,5 +128,41 @@ public class IdentityTests : IClassFixture<ServerFixture>
         request.SetParam("Token", token);
         request.SetParam("ResourceName", resourceName);
         Assert.Equal(new[] { error }, (await new Authorize(null).AuthorizeAccess(request)).GetIdentityErrors());
+    }
+
+    [Fact]
+    public async Task ApiResourceIsAllowedWhenItsFunctionsMeetTheAllowedOnesOrItHasNone()
+    {
+        await Store(new ClientApiResources { ResourceName = "tills", FunctionIds = "[1,2]", IsActive = true },
+            new ClientApiResources { ResourceName = "reports", FunctionIds = "[3]", IsActive = true },
+            new ClientApiResources { ResourceName = "open", IsActive = true });
+        async Task<bool> Allowed(string resource)
+        {
+            var request = new IdentityRequest();
+            request.SetParam("ResourceName", resource);
+            request.SetParam("AllowedApis", new List<int> { 2, 5 });
+            return await new Authorize(persistance).AuthorizeClientApiResourceByRole(request);
+        }
+        Assert.True(await Allowed("tills"));
+        Assert.False(await Allowed("reports"));
+        Assert.True(await Allowed("open"));
+    }
+
+    [Fact]
+    public async Task IdentityRecordsAreFoundByTheirLookups()
+    {
+        await Store(new ClientApiResources { ResourceName = "stock", Description = "Stock", IsActive = true });
+        await Store(new ClientApiResourcesRole { ResourceName = "stock", RoleName = "Manager", AllowedFunctionIds = "[4]", IsActive = true });
+        await Store(new ClientIdentityResources { IdentityResourceIndex = 1, IdentityResourceName = "email", IsActive = true });
+        await Store(new UserInformation { UserId = "admin", UserInfoType = "email", UserInfo = "admin@example.org", IsActive = true });
+        await Store(new Client { ClientId = "till-app", Name = "Till", TokenLifeTime = 30, IsActive = true });
+
+        Assert.Equal("Stock", (await new ClientApiResources().Get(persistance, "stock")).Description);
+        Assert.Equal("[4]", Assert.Single(await new ClientApiResourcesRole().Get(persistance, "stock", "till-app")).AllowedFunctionIds);
+        Assert.Equal("[4]", (await new ClientApiResourcesRole().Get(persistance, "stock", "Manager", "till-app")).AllowedFunctionIds);
+        Assert.Equal("email", Assert.Single(await new ClientIdentityResources().Get(persistance, "till-app")).IdentityResourceName);
+        Assert.Equal(1, (await new ClientIdentityResources().Get(persistance, "till-app", "email")).IdentityResourceIndex);
+        Assert.Equal("admin@example.org", (await new UserInformation().Get(persistance, "admin", new object[] { "email", "phone" }))["email"]);
+        Assert.Equal(30, (await new Client().GetAsync(persistance, "till-app")).TokenLifeTime);
     }
 }

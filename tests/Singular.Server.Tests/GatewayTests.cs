@@ -19,11 +19,21 @@ public class GatewayTests : IDisposable
     public void Dispose() => server.Dispose();
 
     /// <summary>Command-line settings for one extra route, after the shipped ones.</summary>
-    private static string[] Route(int index, string path, string flow, bool usage = false, string type = "JSON", string key = "Response")
+    private static string[] Route(int index, string path, string flow, bool usage = false, string type = "JSON", string key = "Response", bool auth = false)
     {
         var prefix = "--Gateway:Routes:" + (90 + index) + ":";
         return new[] { "Path=" + path, "PathTemplate=^" + path + "$", "MethodTypes=GET,POST", "TaskFlowName=" + flow,
-            "RequestKey=Body", "ResponseKey=" + key, "ResponseType=" + type, "EnableUsageInfo=" + usage }.Select(s => prefix + s).ToArray();
+            "RequestKey=Body", "ResponseKey=" + key, "ResponseType=" + type, "EnableUsageInfo=" + usage, "EnableAuth=" + auth }.Select(s => prefix + s).ToArray();
+    }
+
+    /// <summary>Logs the seeded user in on a login route; the session identifier is the path.</summary>
+    private async Task<HttpResponseMessage> Login(string path)
+    {
+        var request = new HttpRequestMessage(HttpMethod.Post, path);
+        request.Headers.Add("UserId", "admin");
+        request.Headers.Add("PWD", "secret");
+        request.Headers.Add("SessionIdentifier", path);
+        return await server.Client.SendAsync(request);
     }
 
     private async Task<object> Poll(string sql)
@@ -48,14 +58,6 @@ public class GatewayTests : IDisposable
     {
         server.Start(Route(0, "/api/login.xml", "Identity.Login", type: "XML", key: "CreateSessionResponse")
             .Concat(Route(1, "/api/login.txt", "Identity.Login", type: "TEXT", key: "CreateSessionResponse")).ToArray());
-        async Task<HttpResponseMessage> Login(string path)
-        {
-            var request = new HttpRequestMessage(HttpMethod.Post, path);
-            request.Headers.Add("UserId", "admin");
-            request.Headers.Add("PWD", "secret");
-            request.Headers.Add("SessionIdentifier", path);
-            return await server.Client.SendAsync(request);
-        }
         var xml = await Login("/api/login.xml");
         Assert.Equal("application/xml", xml.Content.Headers.ContentType.MediaType);
         Assert.Matches(":string\"[^>]*>[^<]+</anyType>$", await xml.Content.ReadAsStringAsync());
@@ -98,11 +100,17 @@ public class GatewayTests : IDisposable
     [Fact]
     public async Task UsageIsRecordedForRoutesWithEnableUsageInfo()
     {
-        server.Start(Route(0, "/api/tracked", "NoSuchFlow", usage: true).Concat(Route(1, "/api/untracked", "NoSuchFlow")).ToArray());
+        server.Start(Route(0, "/api/tracked", "NoSuchFlow", usage: true).Concat(Route(1, "/api/untracked", "NoSuchFlow"))
+            .Concat(Route(2, "/api/mine", "NoSuchFlow", usage: true, auth: true)).ToArray());
         await server.Client.GetAsync("/api/untracked");
         await server.Client.GetAsync("/api/tracked");
         Assert.Equal(1L, await Poll("SELECT COUNT(*) FROM UsageInfo"));
         Assert.Equal("api/tracked", server.Scalar("SELECT AdditionalInfo FROM UsageInfo"));
+
+        var request = new HttpRequestMessage(HttpMethod.Get, "/api/mine");
+        request.Headers.Add("Token", (await (await Login("/api/identity/login")).Content.ReadAsStringAsync()).Trim('"'));
+        await server.Client.SendAsync(request);
+        Assert.Equal(1L, await Poll("SELECT COUNT(*) FROM UsageInfo WHERE UserName = 'admin' AND AdditionalInfo = 'api/mine'"));
     }
 
     [Fact]

@@ -14,6 +14,7 @@ public class ServerFixture : IDisposable
 
     public HttpClient Client { get; private set; }
     public string Database { get; private set; }
+    public IServiceProvider Services => host.Services;
 
     public ServerFixture() => Start();
 

@@ -21,7 +21,7 @@ namespace Singular.APIManagement.TaskExecution
             var usage = new UsageInfo
             {
                 Key = Guid.NewGuid().ToString(),
-                UserName = context.Session?.Id,
+                UserName = context.Session?.ClientInfo?.GetParam<string>("UserId"),
                 RequestDTTM = DateTime.Now,
                 AdditionalInfo = context.Request.GetParam<string>("ResourceName")
             };
