@@ -57,13 +57,18 @@ public class GatewayTests : IDisposable
     public async Task ResponseTypeShapesTheAnswerAsXmlOrText()
     {
         server.Start(Route(0, "/api/login.xml", "Identity.Login", type: "XML", key: "CreateSessionResponse")
-            .Concat(Route(1, "/api/login.txt", "Identity.Login", type: "TEXT", key: "CreateSessionResponse")).ToArray());
+            .Concat(Route(1, "/api/login.txt", "Identity.Login", type: "TEXT", key: "CreateSessionResponse"))
+            .Concat(Route(2, "/api/certificates.xml", "Identity.LoadCertificates", type: "XML", key: "CertificateInfo", auth: true)).ToArray());
         var xml = await Login("/api/login.xml");
         Assert.Equal("application/xml", xml.Content.Headers.ContentType.MediaType);
         Assert.Matches(":string\"[^>]*>[^<]+</anyType>$", await xml.Content.ReadAsStringAsync());
         var text = await Login("/api/login.txt");
         Assert.Equal("text/plain", text.Content.Headers.ContentType.MediaType);
-        Assert.Equal(3, (await text.Content.ReadAsStringAsync()).Split('.').Length);
+        var token = await text.Content.ReadAsStringAsync();
+        Assert.Equal(3, token.Split('.').Length);
+        var list = new HttpRequestMessage(HttpMethod.Get, "/api/certificates.xml");
+        list.Headers.Add("Token", token);
+        Assert.Contains("ArrayOfCertificateResponseInfo", await (await server.Client.SendAsync(list)).Content.ReadAsStringAsync());
     }
 
     [Fact]

@@ -59,7 +59,7 @@ namespace Singular.APIManagement.Middleware
                     break;
                 case "XML":
                     var stringWriter = new StringWriter();
-                    var xmlSerializer = new System.Xml.Serialization.XmlSerializer(typeof(object));
+                    var xmlSerializer = new System.Xml.Serialization.XmlSerializer(typeof(object), response == null ? Type.EmptyTypes : new[] { response.GetType() });
                     xmlSerializer.Serialize(stringWriter,response);
                     context.ResponseText = stringWriter.ToString();
                     contentType = "application/xml; charset=utf-8";
