@@ -16,6 +16,7 @@ namespace Singular.Extension
             Dictionary<string, PropertyInfo> oProp = null;
             
             Type objType = obj.GetType();
+            lock (_writerObjectPropertyInfo)
             if (!_writerObjectPropertyInfo.TryGetValue(objType.FullName, out oProp))
             {
                 oProp = new Dictionary<string, PropertyInfo>();
@@ -78,10 +79,15 @@ namespace Singular.Extension
                         if (valType.IsGenericType && valType.GetGenericTypeDefinition() == typeof(List<>))
                         {
                             var list = val as IList;
+                            writer.WritePropertyName(propInfo.Name);
+                            writer.WriteStartArray();
                             foreach (var item in list)
                             {
+                                writer.WriteStartObject();
                                 item.WriteToJson(writer);
+                                writer.WriteEndObject();
                             }
+                            writer.WriteEndArray();
                         }
                         else if (valType.IsGenericType && valType.GetGenericTypeDefinition() == typeof(Dictionary<,>))
                         {
@@ -117,7 +123,7 @@ namespace Singular.Extension
 
                     if (jValue != null)
                     {
-                        object _val = jValue.Value<object>();
+                        object _val = jValue.ToObject(valType);
                         propInfo.SetValue(obj, _val);
                     }
                 }
