@@ -42,21 +42,32 @@ namespace Singular.Extension
 
         public static Object ExecuteStaticMethod(string typeName, string methodName, params object[] _values)
         {
-            typeName = "System." + typeName;
-            Type type = Type.GetType(typeName);
+            Type type = Type.GetType("System." + typeName) ?? Type.GetType(typeName);
             
             if(null == type)
             {
-                type = Assembly.Load(typeName).GetType(typeName);
+                foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+                {
+                    type = type ?? assembly.GetType("System." + typeName) ?? assembly.GetType(typeName);
+                }
             }
             return GetMethodInfo(type, true, methodName, _values)?.Invoke(null, _values) ?? null;
         }
 
         static PropertyInfo GetPropertyInfo(Type type, string propertyName, bool isStatic)
         {
-            if (!_objectClassInfo.TryGetValue(type.FullName, out ClassInfo ci))
+            if (null == type)
             {
-                _objectClassInfo[type.FullName] = ci = new ClassInfo(type);
+                return null;
+            }
+
+            ClassInfo ci;
+            lock (_objectClassInfo)
+            {
+                if (!_objectClassInfo.TryGetValue(type.FullName, out ci))
+                {
+                    _objectClassInfo[type.FullName] = ci = new ClassInfo(type);
+                }
             }
 
             return ci.GetPropertyInfo(propertyName, isStatic);
@@ -64,9 +75,13 @@ namespace Singular.Extension
 
         static MethodInfo GetMethodInfo(Type type, bool isStatic, string methodName, params object[] _values)
         {
-            if (!_objectClassInfo.TryGetValue(type.FullName, out ClassInfo ci))
+            ClassInfo ci;
+            lock (_objectClassInfo)
             {
-                _objectClassInfo[type.FullName] = ci = new ClassInfo(type);
+                if (!_objectClassInfo.TryGetValue(type.FullName, out ci))
+                {
+                    _objectClassInfo[type.FullName] = ci = new ClassInfo(type);
+                }
             }
 
             return ci.GetMethodInfo(methodName, isStatic, _values);
