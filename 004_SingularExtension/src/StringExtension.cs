@@ -26,9 +26,14 @@ namespace Singular.Extension
 
         public static bool Contains(this string source, string toCheck, StringComparison comp)
         {
-            if (string.IsNullOrEmpty(toCheck) || string.IsNullOrEmpty(source))
+            if (string.IsNullOrEmpty(toCheck))
             {
                 return true;
+            }
+
+            if (string.IsNullOrEmpty(source))
+            {
+                return false;
             }
 
             return source.IndexOf(toCheck, comp) >= 0;
