@@ -13,6 +13,7 @@ namespace Singular.Extension
 
 		public XmlExtension()
 		{
+			_encoding = new UTF8Encoding(false);
 		}
 
 		public XmlExtension(Encoding encoding)
