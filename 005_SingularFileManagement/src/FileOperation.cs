@@ -20,8 +20,10 @@ namespace Singular.FileManagement
         public async Task<byte[]> DownloadFile(string filename)
         {
             MemoryStream memoryStream = new MemoryStream();
-            Stream fileBytesStream = await storage.Load(filename);
-            fileBytesStream.CopyTo(memoryStream);
+            using (Stream fileBytesStream = await storage.Load(filename))
+            {
+                fileBytesStream.CopyTo(memoryStream);
+            }
             return memoryStream.ToArray();
         }
         public async Task<byte[]> DownloadFile(string filename, long bytePosition)
