@@ -94,6 +94,7 @@ namespace Singular.FileManagement
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
@@ -104,7 +105,10 @@ namespace Singular.FileManagement
 
         public void Dispose()
         {
-            POSFileBundle.Dispose();
+            if (POSFileBundle != null)
+            {
+                POSFileBundle.Dispose();
+            }
         }
     }
 }
