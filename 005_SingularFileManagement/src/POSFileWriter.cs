@@ -47,6 +47,7 @@ namespace Singular.FileManagement
             }
             catch (Exception)
             {
+                RollBack(commitList);
                 status = false;
             }
             return status;
@@ -199,7 +200,10 @@ namespace Singular.FileManagement
                 while (dirs.Count > 0 && dirs.Peek() != null)
                 {
                     var dir = dirs.Pop();
-                    AddFilesToCollection(Directory.GetFiles(dir).ToList(), parentDir);
+                    if (!AddFilesToCollection(Directory.GetFiles(dir).ToList(), parentDir))
+                    {
+                        return false;
+                    }
                     foreach (var item in Directory.GetDirectories(dir).ToList())
                     {
                         dirs.Push(item);
@@ -263,7 +267,7 @@ namespace Singular.FileManagement
         }
         public void Dispose()
         {
-            PosFileBundle.Dispose();
+            PosFileBundle?.Dispose();
         }
     }
 }
