@@ -12,6 +12,7 @@ namespace Singular.IdentityServer
     {
         IdentityResponse idResponse;
         private static Dictionary<string, List<int>> _resourceFunctionButtonMapping = new Dictionary<string, List<int>>();
+        private static readonly object _resourceFunctionButtonMappingLock = new object();
 
         private IPersistance Persistance { get; set; }
         private bool isAuthroized;
@@ -41,7 +42,7 @@ namespace Singular.IdentityServer
                         idResponse.SetResponse(SessionParams.Role.ToString(), actual.Role);
 
                         actual.TokenExpiresAt = DateTime.UtcNow.AddMinutes(5);
-                        actual.ModifiedAt = DateTime.UtcNow.AddMinutes(5);
+                        actual.ModifiedAt = DateTime.UtcNow;
 
                         await actual.Update(Persistance, actual);
                     }
@@ -66,16 +67,28 @@ namespace Singular.IdentityServer
 
             string key = resourceName.ToLower();
 
-            if (!_resourceFunctionButtonMapping.TryGetValue(key, out functionIds))
+            bool found;
+            lock (_resourceFunctionButtonMappingLock)
+            {
+                found = _resourceFunctionButtonMapping.TryGetValue(key, out functionIds);
+            }
+
+            if (!found)
             {
                 apiResource =  await new ClientApiResources().Get(Persistance, resourceName);
+
+                if (apiResource == null)
+                    return false;
 
                 if (!string.IsNullOrEmpty(apiResource.FunctionIds))
                 {
                     functionIds = JsonConvert.DeserializeObject<List<int>>(apiResource.FunctionIds);
                 }
 
-                _resourceFunctionButtonMapping.Add(key, functionIds);
+                lock (_resourceFunctionButtonMappingLock)
+                {
+                    _resourceFunctionButtonMapping[key] = functionIds;
+                }
             }
 
             if (functionIds != null && functionIds.Count() > 0)

@@ -146,6 +146,7 @@ public class IdentityTests : IClassFixture<ServerFixture>
         Assert.True(await Allowed("tills"));
         Assert.False(await Allowed("reports"));
         Assert.True(await Allowed("open"));
+        Assert.False(await Allowed("unknown"));
     }
 
     [Fact]
