@@ -43,7 +43,7 @@ namespace Singular.IdentityServer
 
 			var iexpr = self.ExpressionBuilder.CreateConditionExpression("IsActive", ConditionType.Equals, true);
 			IQuery<ClientRoles, string> query = self.CreateQuery(iexpr);
-			return (await self.Get(query)).SingleOrDefault();
+			return (await self.Get(query)).FirstOrDefault();
 		}
 
 		public async Task<ClientRoles> Get(IPersistance persistance, string clientId, string roleName)
