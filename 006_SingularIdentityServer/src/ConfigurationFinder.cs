@@ -24,7 +24,7 @@ namespace Singular.IdentityServer
                 return (configValue.IsNullOrEmpty() || !Enum.TryParse(configValue, out T etype)) ? default(T) : etype;
             }
            
-            return (T)Convert.ChangeType(configValue, typeof(T));
+            return configValue.IsNullOrEmpty() ? default(T) : (T)Convert.ChangeType(configValue, typeof(T));
             
             
        }
