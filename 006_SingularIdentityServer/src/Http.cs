@@ -13,25 +13,26 @@ namespace Singular.IdentityServer
 
             prepareHeaders(webRequest, requestInputs);
 
-            var webResponse = (HttpWebResponse)webRequest.GetResponse();
-
-            if (webResponse.StatusCode == HttpStatusCode.OK)
+            using (var webResponse = (HttpWebResponse)webRequest.GetResponse())
             {
-
-                using (var sr = new StreamReader(webResponse.GetResponseStream()))
+                if (webResponse.StatusCode == HttpStatusCode.OK)
                 {
-                    return sr.ReadToEnd();
+
+                    using (var sr = new StreamReader(webResponse.GetResponseStream()))
+                    {
+                        return sr.ReadToEnd();
+                    }
                 }
+                else
+                    return string.Empty;
             }
-            else
-                return string.Empty;
 
         }
 
         private static void prepareHeaders(HttpWebRequest webRequest, Dictionary<string, string> requestInputs)
         {
-            webRequest.Headers.Add(HttpRequestHeader.Accept, "application/json");
-            webRequest.Headers.Add(HttpRequestHeader.ContentType, "application/json");
+            webRequest.Accept = "application/json";
+            webRequest.ContentType = "application/json";
            
             foreach (string key in requestInputs.Keys)
             {
