@@ -60,9 +60,8 @@ namespace Singular.IdentityServer
             {
                 store.Open(OpenFlags.ReadWrite);
                 store.Add(certificate);
+                return store.Certificates.Contains(certificate);
             }
-
-            return await IsCertificateInStore(StoreName.Root, StoreLocation.CurrentUser, X509FindType.FindBySubjectName, "Welnotra");
         }
 
         public async Task<bool> IsCertificateInStore(StoreName storeName, StoreLocation storeLocation, X509FindType findType, string findByName)
@@ -106,7 +105,7 @@ namespace Singular.IdentityServer
 
             certificateGenerator.AddExtension(X509Extensions.SubjectAlternativeName.Id, false, subjectAlternativeNames);
 
-            AuthorityInformationAccess aia = new AuthorityInformationAccess(new AccessDescription(X509Extensions.AuthorityInfoAccess, new GeneralName(issuerDN)));
+            AuthorityInformationAccess aia = new AuthorityInformationAccess(new AccessDescription(AccessDescription.IdADCAIssuers, new GeneralName(issuerDN)));
 
             certificateGenerator.AddExtension(X509Extensions.AuthorityInfoAccess.Id, false, aia);
 
