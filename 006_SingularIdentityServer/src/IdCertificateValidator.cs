@@ -36,7 +36,7 @@ namespace Singular.IdentityServer
 
         private async Task<Boolean> DateValidation()
         {
-            return ((sourceCertificate.NotBefore <= DateTime.UtcNow) && (DateTime.UtcNow <= sourceCertificate.NotAfter));
+            return ((sourceCertificate.NotBefore.ToUniversalTime() <= DateTime.UtcNow) && (DateTime.UtcNow <= sourceCertificate.NotAfter.ToUniversalTime()));
         }
     }
 }
