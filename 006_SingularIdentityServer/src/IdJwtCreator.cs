@@ -45,6 +45,7 @@ namespace Singular.IdentityServer
             }
             catch (Exception)
             {
+                throw;
             }
 
             return tokenString;
