@@ -74,6 +74,7 @@ namespace Singular.IdentityServer
         public async Task<Dictionary<string, string>> ValidateJwtToken(string token)
         {
             var handler = new JwtSecurityTokenHandler();
+            tokenParameters.Clear();
 
             if (handler.CanReadToken(token))
             {
