@@ -43,6 +43,10 @@ namespace Singular.IdentityServer
                             identityResponse.setError("Error: Certificate Creation Failed");
                         }
                     }
+                    else
+                    {
+                        identityResponse.setError("Error: Certificate Creation Failed");
+                    }
                 }
                 else if (certificateToRegister.Type == CertificateType.sslCertificate)
                 {
