@@ -71,7 +71,7 @@ namespace Singular.IdentityServer
                 jwtClaims = new Dictionary<string, string>(customJwtClaims);
 
             if (jwtClaims != null)
-                jwtClaims.Add("TokenId", preparedSession.TokenId.ToString());
+                jwtClaims["TokenId"] = preparedSession.TokenId.ToString();
             else
                 jwtClaims = new Dictionary<string, string>(){{ "TokenId", preparedSession.TokenId.ToString()}};
 
@@ -113,7 +113,14 @@ namespace Singular.IdentityServer
 
         private async Task<bool> IsTokenDeActivated(IPersistance persistance, string tokenId)
         {
-            TokenInfo tokenInfo = await new TokenInfo().GetAsync(persistance, new System.Guid(tokenId));
+            Guid parsedTokenId;
+            if (!Guid.TryParse(tokenId, out parsedTokenId))
+            {
+                idResponse.setError("Error: Token does not exist/not valid.");
+                return false;
+            }
+
+            TokenInfo tokenInfo = await new TokenInfo().GetAsync(persistance, parsedTokenId);
 
             if (tokenInfo.IsValid())
             {
