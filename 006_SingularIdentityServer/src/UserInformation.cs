@@ -51,7 +51,9 @@ namespace Singular.IdentityServer
             IQuery<UserInformation, string> query = self.CreateQuery(self.ExpressionBuilder.CreateBinaryAndExpression(userExpr, iexpr));
 
             var temp = await self.Get(query);
-            return temp.ToDictionary(d => d.UserInfoType, d1 => d1.UserInfo);
+            return temp.Where(d => d.IsActive)
+                .GroupBy(d => d.UserInfoType)
+                .ToDictionary(g => g.Key, g => g.OrderByDescending(x => x.ModifiedAt).First().UserInfo);
 
         }
 
