@@ -52,6 +52,7 @@ namespace Singular.ScriptingEngine
                 {
                     Value = _value
                 };
+                variableCreated = true;
             }
 
             return variableCreated;
