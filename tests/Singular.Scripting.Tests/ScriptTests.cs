@@ -35,11 +35,13 @@ public class ScriptRuleTests
         public string Get(string section, string name, string key) => key == "List" ? "System.Collections.ArrayList" : null;
     }
 
-    /// <summary>Runs the script with the given variables passed in and out; their values after the run.</summary>
+    /// <summary>Runs the script, from a file, with the given variables passed in and out; their values after the run.</summary>
     private static async Task<(IScriptResponse Response, Dictionary<string, object> Values)> Run(string script, params (string Name, object Value)[] variables)
     {
         var engine = new VBScriptEngine(new References(), null, null);
-        using var request = engine.CreateNewRequest(script);
+        var scriptFilePath = System.IO.Path.GetTempFileName();
+        await System.IO.File.WriteAllTextAsync(scriptFilePath, script);
+        using var request = engine.CreateNewRequest(scriptFilePath);
         foreach (var variable in variables)
             request.CreateNewVariable(variable.Name, VariableDirection.InOut, VariableType.Single, variable.Value);
         var response = await engine.RunScript(request);

@@ -28,11 +28,12 @@ namespace Singular.ScriptingEngine
 
         public async Task<string> RunAsync(ITaskContext context)
         {
-            var script = await File.ReadAllTextAsync(Path.Combine(AppContext.BaseDirectory, "scripts", Script + ".vbs"));
+            var scriptFilePath = Path.Combine(AppContext.BaseDirectory, "scripts", Script + ".vbs");
+            var script = await File.ReadAllTextAsync(scriptFilePath);
             var inputs = (context.Request.GetParam<IDictionary<string, object>>("Body") ?? new Dictionary<string, object>())
                 .ToDictionary(o => "$" + o.Key, o => o.Value, StringComparer.OrdinalIgnoreCase);
             var outputs = Outputs.Matches(script).Select(o => o.Groups[1].Value).ToList();
-            using (var request = engine.CreateNewRequest(script))
+            using (var request = engine.CreateNewRequest(scriptFilePath))
             {
                 foreach (var name in inputs.Keys.Union(outputs, StringComparer.OrdinalIgnoreCase))
                     request.CreateNewVariable(name, outputs.Contains(name, StringComparer.OrdinalIgnoreCase) ? VariableDirection.InOut : VariableDirection.In,

@@ -54,7 +54,7 @@ namespace Singular.ScriptingEngine
             {
                 if (Language != null)
                 {
-                    using (MemoryStream stream = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(request.ScriptFilePath)))
+                    using (MemoryStream stream = new MemoryStream(File.ReadAllBytes(request.ScriptFilePath)))
                     {
                         response = await Parse(stream, request);
                     }
@@ -218,7 +218,7 @@ namespace Singular.ScriptingEngine
 
                 if (!string.IsNullOrEmpty(refrence) || !string.IsNullOrEmpty(typeName))
                 {
-                    var t = Type.GetType(typeName);
+                    var t = Type.GetType(string.IsNullOrEmpty(refrence) ? typeName : typeName.Trim() + ", " + refrence.Trim());
                     if (null == t)
                     {
                         throw new ScriptException("Type not found " + classInfo);
