@@ -6,7 +6,7 @@ namespace Singular.ScriptingEngine.VB
 {
   internal partial class VBParser : ShiftReduceParser<ValueType, LexLocation>
   {
-    protected override async void DoAction(int action)
+    protected override void DoAction(int action)
     {
       switch (action)
       {
@@ -112,7 +112,7 @@ namespace Singular.ScriptingEngine.VB
           break;
         case 21:
           RaiseHandleCodeBlockChangeEvent("END");
-          await RaiseLoopManagementHandler(GetCurrentWhileBlock(ValueStack[ValueStack.Depth - 3].sVal + "ENDWHILE", "WHILE(", "ENDWHILE"));
+          RaiseLoopManagementHandler(GetCurrentWhileBlock(ValueStack[ValueStack.Depth - 3].sVal + "ENDWHILE", "WHILE(", "ENDWHILE")).GetAwaiter().GetResult();
           break;
         case 22:
           RaiseHandleCodeBlockChangeEvent("ENDIF");
@@ -346,13 +346,13 @@ namespace Singular.ScriptingEngine.VB
           CurrentSemanticValue.dValue = RaiseGetVariableValue(ValueStack[ValueStack.Depth - 1].dValue);
           break;
         case 71:
-          CurrentSemanticValue.dValue = await RaiseHandleAPICallEvent(ValueStack[ValueStack.Depth - 1].dValue);
+          CurrentSemanticValue.dValue = RaiseHandleAPICallEvent(ValueStack[ValueStack.Depth - 1].dValue).GetAwaiter().GetResult();
           break;
         case 72:
-          CurrentSemanticValue.dValue = await RaiseHandleAPICallEvent(ValueStack[ValueStack.Depth - 2].dValue);
+          CurrentSemanticValue.dValue = RaiseHandleAPICallEvent(ValueStack[ValueStack.Depth - 2].dValue).GetAwaiter().GetResult();
           break;
         case 73:
-          CurrentSemanticValue.dValue = await RaiseHandleAPICallEvent(ValueStack[ValueStack.Depth - 1].dValue);
+          CurrentSemanticValue.dValue = RaiseHandleAPICallEvent(ValueStack[ValueStack.Depth - 1].dValue).GetAwaiter().GetResult();
           break;
         case 74:
           CurrentSemanticValue.dValue = RaiseHandleRSSFeedEvent(ValueStack[ValueStack.Depth - 1].dValue);
