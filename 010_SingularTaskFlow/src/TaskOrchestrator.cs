@@ -88,7 +88,9 @@ namespace Singular.TaskFlow
         private bool FindPropertyInfo<T>(T obj, string propertyName, out PropertyInfo propertyInfo) where T : class, ITask
         {
             Type type = obj.GetType();
-            if (!_taskObjectPropertyInfo.TryGetValue(type.FullName, out Dictionary<string, PropertyInfo> propertyCatch))
+            Dictionary<string, PropertyInfo> propertyCatch;
+            lock (_taskObjectPropertyInfo)
+            if (!_taskObjectPropertyInfo.TryGetValue(type.FullName, out propertyCatch))
             {
                 propertyCatch = new Dictionary<string, PropertyInfo>();
                 var props = type.GetProperties(BindingFlags.Instance | BindingFlags.Public | BindingFlags.SetField | BindingFlags.SetProperty);
