@@ -1,4 +1,4 @@
-/* The VB-script grammar: rule numbers equal the case numbers of the semantic actions of VBParser.2.cs, whose
+/* The VB-script grammar: rule numbers equal the case numbers of the semantic actions of VBParser.Actions.cs, whose
    bodies stand here. Rules whose original form is lost sit on unreachable nonterminals (unused_N), so that the
    numbering holds. YaccLexTools.Gppg generates the parser from this file at build time. */
 %namespace Singular.ScriptingEngine.VB
