@@ -99,7 +99,7 @@ namespace Singular.Extension
                         {
                             writer.WritePropertyName(propInfo.Name);
                             writer.WriteStartObject();
-                            ((object)val).WriteToJson(writer);
+                            val.WriteToJson(writer);
                             writer.WriteEndObject();
                         }
                     }

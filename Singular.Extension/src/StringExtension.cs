@@ -144,9 +144,9 @@ namespace Singular.Extension
                     case "System.Decimal": return (T)(object)decimal.Parse(data);
                     default:
                         T t = new T();
-                        if((object)t is ISerializable)
+                        if(t is ISerializable)
                         {
-                            ((ISerializable)((object)t)).Deserialize(data, encoding);
+                            ((ISerializable)t).Deserialize(data, encoding);
                             return t;
                         }
                         throw new Exception("Unknown data type...");
