@@ -196,14 +196,14 @@ namespace Singular.IdentityServer
             var nodeToWrite = (Registry.LocalMachine.OpenSubKey(wow64NodePath) != null && IntPtr.Size == 8
                                    ? wow64NodePath
                                    : @"Software");
-            RegistryKey hey = Registry.LocalMachine.OpenSubKey(nodeToWrite, true);
-            hey.CreateSubKey("WelnotraCertification");
-            RegistryKey hey2 = hey.OpenSubKey("WelnotraCertification", true);
-            hey2.CreateSubKey("CertificateKey");
-            RegistryKey hey3 = hey2.OpenSubKey("CertificateKey", true);
+            RegistryKey softwareKey = Registry.LocalMachine.OpenSubKey(nodeToWrite, true);
+            softwareKey.CreateSubKey("WelnotraCertification");
+            RegistryKey certificationKey = softwareKey.OpenSubKey("WelnotraCertification", true);
+            certificationKey.CreateSubKey("CertificateKey");
+            RegistryKey certificateKey = certificationKey.OpenSubKey("CertificateKey", true);
 
             byte[] reg = Encoding.Unicode.GetBytes(pemString);
-            hey3.SetValue("CertificateKey", reg
+            certificateKey.SetValue("CertificateKey", reg
                           , RegistryValueKind.Binary);
         }
 
