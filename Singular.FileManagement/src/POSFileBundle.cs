@@ -72,7 +72,7 @@ namespace Singular.FileManagement
                 if (Data != null)
                 {
                     Data = Decompress(FileCrypto.Decrypt(Data, Key, IV_Key));
-                    BinaryFormatter bf = new BinaryFormatter();
+                    BinaryFormatter bf = new BinaryFormatter { Binder = new POSFileBinder() };
                     using (MemoryStream memory = new MemoryStream(Data))
                     {
                         Files = bf.Deserialize(memory) as Dictionary<string, POSFile>;

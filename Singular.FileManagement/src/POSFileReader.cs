@@ -47,7 +47,7 @@ namespace Singular.FileManagement
                 {
                     using (MemoryStream ms = new MemoryStream(File.ReadAllBytes(fileName)))
                     {
-                        BinaryFormatter bf = new BinaryFormatter();
+                        BinaryFormatter bf = new BinaryFormatter { Binder = new POSFileBinder() };
                         POSFileBundle = bf.Deserialize(ms) as POSFileBundle;
                         if (POSFileBundle != null && POSFileBundle.DeSerializeData())
                         {

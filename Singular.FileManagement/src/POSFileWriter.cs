@@ -70,7 +70,7 @@ namespace Singular.FileManagement
                 {
                     using (MemoryStream ms = new MemoryStream(File.ReadAllBytes(fileName)))
                     {
-                        BinaryFormatter bf = new BinaryFormatter();
+                        BinaryFormatter bf = new BinaryFormatter { Binder = new POSFileBinder() };
                         PosFileBundle = bf.Deserialize(ms) as POSFileBundle;
                         if (PosFileBundle != null&&PosFileBundle.DeSerializeData())
                         {

@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using Singular.Core;
 using Singular.FileManagement;
 using Xunit;
@@ -66,5 +68,28 @@ public class POSBundleTests : IDisposable
         var writer = new POSFileWriter(new CRCCheck());
         var error = Assert.Throws<InvalidOperationException>(() => writer.MergeDeltaBundle(v1, writer.PrepareDeltaBundle(v2, v3)));
         Assert.Equal("Version conflict - Merge path does not exists.", error.Message);
+    }
+
+    [Serializable]
+    private class NotABundle
+    {
+        public static bool Built;
+        [OnDeserialized] private void Read(StreamingContext context) => Built = true;
+    }
+
+    [Fact]
+    public void ReadsOnlyTheTypesABundleIsMadeOf()
+    {
+        var writer = new POSFileWriter(new CRCCheck());
+        writer.SetPOSFileBundle(writer.PrepareDeltaBundle(new POSFileReader().GetPOSFileBundle(Pack("1", ("a.txt", "1"))), new POSFileReader().GetPOSFileBundle(Pack("2", ("a.txt", "2")))));
+        var delta = Path.Combine(work, "delta.pos");
+        Assert.True(writer.WriteToFile(delta));
+        Assert.Equal("1", new POSFileReader().GetPOSFileBundle(delta).GetDeltaInfo().FromVersion);
+
+        var other = Path.Combine(work, "other.pos");
+        using (var file = File.Create(other)) new BinaryFormatter().Serialize(file, new NotABundle());
+        Assert.False(new POSFileReader().ReadFromFile(other));
+        Assert.False(new POSFileWriter(new CRCCheck()).LoadExistingFile(other));
+        Assert.False(NotABundle.Built);
     }
 }
