@@ -12,6 +12,7 @@ using Org.BouncyCastle.Asn1;
 using Org.BouncyCastle.Asn1.Pkcs;
 using Org.BouncyCastle.Asn1.X509;
 using Org.BouncyCastle.Crypto;
+using Org.BouncyCastle.Crypto.Generators;
 using Org.BouncyCastle.Crypto.Operators;
 using Org.BouncyCastle.Crypto.Prng;
 using Org.BouncyCastle.Math;
@@ -139,12 +140,19 @@ namespace Singular.IdentityServer
 
             X509Certificate2 issuedCertificate = null;
             PrivateKeyInfo info = null;
+            AsymmetricCipherKeyPair subjectKey = key;
             if (key.IsValid())
             {
-                certificateGenerator.SetPublicKey(key.Public);
+                if (newCertificate.Type == CertificateType.Client || newCertificate.Type == CertificateType.Ssl)
+                {
+                    RsaKeyPairGenerator keyPairGenerator = new RsaKeyPairGenerator();
+                    keyPairGenerator.Init(new KeyGenerationParameters(random, 2048));
+                    subjectKey = keyPairGenerator.GenerateKeyPair();
+                }
+                certificateGenerator.SetPublicKey(subjectKey.Public);
                 ISignatureFactory signatureFactory = new Asn1SignatureFactory(SIGNATURE_ALGORITHM, key.Private, random);
                 issuedCertificate = new X509Certificate2(certificateGenerator.Generate(signatureFactory).GetEncoded());
-                info = PrivateKeyInfoFactory.CreatePrivateKeyInfo(key.Private);
+                info = PrivateKeyInfoFactory.CreatePrivateKeyInfo(subjectKey.Private);
             }
             else
             {
@@ -155,7 +163,7 @@ namespace Singular.IdentityServer
             if (asn1Sequence1.Count != 9)
                 throw new PemException("malformed sequence in RSA private key");
 
-            return issuedCertificate;
+            return issuedCertificate.CopyWithPrivateKey(RSA.Create(ToRSAParameters(RsaPrivateKeyStructure.GetInstance(asn1Sequence1))));
         }
 
         public static RSAParameters ToRSAParameters(RsaPrivateKeyStructure privKey)

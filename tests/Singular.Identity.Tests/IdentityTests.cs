@@ -92,7 +92,9 @@ public class IdentityTests : IClassFixture<ServerFixture>
         var token = await Token();
         var (status, body) = await Send(HttpMethod.Post, Certificates, token, Certificate());
         Assert.Equal(HttpStatusCode.OK, status);
-        var serial = new X509Certificate2(JsonConvert.DeserializeObject<byte[]>(body), "pass").SerialNumber;
+        var issued = new X509Certificate2(JsonConvert.DeserializeObject<byte[]>(body), "pass");
+        Assert.True(issued.HasPrivateKey);
+        var serial = issued.SerialNumber;
         Assert.Contains(JArray.Parse((await Send(HttpMethod.Get, Certificates, token)).Item2), c => (string)c["CertificateId"] == serial);
 
         (status, body) = await Send(HttpMethod.Get, Certificates + "/download?CertificateId=" + serial, token);
