@@ -128,7 +128,7 @@ namespace Singular.Persistance
 
         public List<string> Commit_Return_LastId()
         {
-            return dataSourceTransactionScope.Commit_Return_LastId();
+            return dataSourceTransactionScope?.Commit_Return_LastId() ?? new List<string>();
         }
 
         public async Task Rollback()
@@ -194,12 +194,12 @@ namespace Singular.Persistance
 
         public bool Create(string connectionString, string script)
         {
-            return dataSourceTransactionScope.Create(connectionString,script);
+            return dataSourceTransactionScope?.Create(connectionString,script) ?? false;
         }
 
         public bool Upgrade(string connectionString, string script)
         {
-            return dataSourceTransactionScope.Upgrade(connectionString, script);
+            return dataSourceTransactionScope?.Upgrade(connectionString, script) ?? false;
         }
     }
 }

@@ -112,6 +112,8 @@ namespace Singular.Persistance.Tests
         {
             using (var scope = persistance.CreateTransactionScope())
             {
+                Assert.False(scope.Create("Data Source=" + file, "CREATE TABLE Other (Key TEXT);"));
+                Assert.Empty(scope.Commit_Return_LastId());
                 await scope.Commit();
                 scope.Insert<Note, string>(new Note { Key = "a" });
                 await scope.Rollback();
